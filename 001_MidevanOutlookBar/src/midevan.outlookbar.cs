@@ -399,15 +399,16 @@ namespace Midevan.OutlookBar
 			// painted.
 			m_bIsAnimating=true;
 			m_iAnimationFrame++;
-			LayoutFrame();
 			// The frame count is clamped so that it stays at 25, which LayoutFrame and the
-			// renderers read as finished.
+			// renderers read as finished. The last frame is laid out once the flag is cleared, so
+			// every category ends laid out as it is without animation.
 			if(m_iAnimationFrame>=25)
 			{
 				m_iAnimationFrame=25;
 				objAnimationTimer.Stop();
 				m_bIsAnimating=false;
 			}
+			LayoutFrame();
 		}
 
 		/// <summary>
@@ -1105,7 +1106,7 @@ namespace Midevan.OutlookBar
 									// no event again.
 									if(m_objCategories[i].CategoryItems[j].Selected!=true)
 									{
-										if( m_objCategories[i].CategoryItems[j].CategoryItemStyle==CategoryItemStyle.Toggle )
+										if( m_objCategories[i].CategoryItems[j].CategoryItemStyle==CategoryItemStyle.ToggleButton )
 										{
 											m_objCategories[i].CategoryItems[j].Selected=true;
 											m_objCategories[i].CategoryItems[j].DrawItemState=DrawItemState.Selected;
@@ -1423,7 +1424,7 @@ namespace Midevan.OutlookBar
 					{
 						if(m_objCategories[i].CategoryItems[j].Bounds.Contains(e.X, e.Y))
 						{
-							if(m_objCategories[i].CategoryItems[j].CategoryItemStyle==CategoryItemStyle.Toggle)
+							if(m_objCategories[i].CategoryItems[j].CategoryItemStyle==CategoryItemStyle.ToggleButton)
 							{
 								if(m_objCategories[i].CategoryItems[j].DrawItemState == DrawItemState.None)
 								{
