@@ -109,9 +109,11 @@ namespace Midevan.OutlookBar
 			}
 			set 
 			{
-				// The field is set before the size check, so an image of 65 pixels or more is
-				// still stored; only the repaint is skipped.
-				this.m_objLargeImage = value;
+				// Null clears the image; an image of 65 pixels or more on a side is not kept.
+				if (value == null)
+				{
+					this.m_objLargeImage = null;
+				}
 				if (value != null)
 				{
 					// Accepts up to 64 x 64: both sides must be under 65, so a 64 x 64 image
@@ -163,9 +165,12 @@ namespace Midevan.OutlookBar
 			}
 			set 
 			{
-				// As with LargeImage, the value is kept even when too big; only images under 33
-				// pixels on each side trigger a repaint.
-				this.m_objSmallImage = value;
+				// As with LargeImage, null clears the image and only images under 33 pixels on
+				// each side are kept.
+				if (value == null)
+				{
+					this.m_objSmallImage = null;
+				}
 				if (value != null)
 				{
 					if (value.Height < 33 && value.Width < 33)

@@ -342,6 +342,12 @@ namespace Midevan.OutlookBar
 
 		protected override void Dispose(bool disposing)
 		{
+			// The timer and the tooltip go with the bar, so no tick lays out a disposed bar.
+			if(disposing)
+			{
+				objAnimationTimer.Dispose();
+				m_objToolTip.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 		#endregion
@@ -830,8 +836,8 @@ namespace Midevan.OutlookBar
 			{
 				CategoryStyle iStyle = category.OutlookBarCategoryStyle;
 
-				// Get the Graphics object
-				Graphics oGraphics = this.CreateGraphics();
+				// Get the Graphics object; it is released when the measuring returns.
+				using(Graphics oGraphics = this.CreateGraphics())
 				if(oGraphics!=null)
 				{
 					if(iStyle==CategoryStyle.SmallIcons)
@@ -886,8 +892,8 @@ namespace Midevan.OutlookBar
 			{
 				CategoryStyle iStyle = category.OutlookBarCategoryStyle;
 
-				// Get the Graphics object
-				Graphics oGraphics = this.CreateGraphics();
+				// Get the Graphics object; it is released when the measuring returns.
+				using(Graphics oGraphics = this.CreateGraphics())
 				// Only large-icon width is measured; small icons return 0 and take their width
 				// from the control width instead.
 				if(iStyle==CategoryStyle.LargeIcons)//LARGE ICONS
@@ -1153,7 +1159,7 @@ namespace Midevan.OutlookBar
 
 		private void OutlookBar_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if(!m_bIsAnimating)
+			if(!m_bIsAnimating && m_objCategories.Count>0)
 			{
 				//headerbuttons
 				for(int i = 0; i < m_objCategories.Count; i++)
@@ -1346,7 +1352,7 @@ namespace Midevan.OutlookBar
 					} // end container loop
 				}
 
-				if(!bCheck)
+				if(!bCheck && m_objCategories.Count>0)
 				{
 					if(m_objCategories[m_iSelectedCategoryIndex].ScrollUpButton.Bounds.Contains(e.X, e.Y))
 					{
@@ -1387,7 +1393,7 @@ namespace Midevan.OutlookBar
 
 		private void OutlookBar_MouseUp(object sender, MouseEventArgs e)
 		{
-			if(!m_bIsAnimating)
+			if(!m_bIsAnimating && m_objCategories.Count>0)
 			{
 				// header buttons
 				for(int i = 0; i < m_objCategories.Count; i++)
@@ -1480,7 +1486,7 @@ namespace Midevan.OutlookBar
 
 		private void OutlookBar_MouseLeave(object sender, EventArgs e)
 		{
-			if(!this.m_bIsAnimating)
+			if(!this.m_bIsAnimating && this.m_objCategories.Count>0)
 			{
 				for(int i = 0; i < m_objCategories.Count; i++)
 				{
@@ -1506,8 +1512,7 @@ namespace Midevan.OutlookBar
 					}
 				}
 
-				// Assumes at least one category and a valid selected index; with none, this
-				// indexer throws.
+				// Assumes a valid selected index; a bar with no categories does not get here.
 				this.m_objCategories[this.m_iSelectedCategoryIndex].ScrollUpButton.DrawItemState=DrawItemState.None; 
 				this.m_objCategories[this.m_iSelectedCategoryIndex].ScrollDownButton.DrawItemState=DrawItemState.None;
 				Invalidate();

@@ -254,6 +254,16 @@ namespace Midevan.OutlookBar.Tests
 				Assert.Equal(DrawItemState.Selected, objMail.DrawItemState);
 				Assert.Equal(DrawItemState.None, objContacts.DrawItemState);
 			}
+
+			// A bar with no categories yet takes the mouse as well.
+			using(TestBar objEmpty = new TestBar())
+			{
+				Rectangle objMiddle = new Rectangle(objEmpty.Width / 2, objEmpty.Height / 2, 1, 1);
+				objEmpty.Move(objMiddle);
+				objEmpty.Click(objMiddle);
+				objEmpty.Leave();
+				Assert.Equal(objEmpty.OutlookBarCursor, objEmpty.Cursor);
+			}
 		}
 
 		[Fact]
@@ -277,15 +287,36 @@ namespace Midevan.OutlookBar.Tests
 				Assert.IsType<MP10BlueRenderer>(bar.SelectedRenderer);
 				Assert.Equal(38, objMail.CategoryHeaderButtonBounds.Height);
 
-				// Each renderer paints the whole bar.
+				// Each renderer paints the whole bar. In an item lower than the category's tallest
+				// one, the label goes under the image, which it leaves whole.
+				Category objLarge = TestBar.AddCategory(bar, "Large", CategoryStyle.LargeIcons, 2);
+				objLarge.CategoryItems[0].LargeImage = new Bitmap(64, 64);
+				Bitmap objRed = new Bitmap(32, 32);
+				using(Graphics objGraphics = Graphics.FromImage(objRed))
+				{
+					objGraphics.Clear(Color.Red);
+				}
+				objLarge.CategoryItems[1].LargeImage = objRed;
+				bar.SelectedCategoryIndex = 1;
+				Rectangle objItem = objLarge.CategoryItems[1].Bounds;
 				using(Bitmap objImage = new Bitmap(bar.Width, bar.Height))
 				{
 					for(int i = 0; i < arrNames.Length; i++)
 					{
 						bar.SelectedRendererIndex = i;
 						bar.DrawToBitmap(objImage, new Rectangle(0, 0, bar.Width, bar.Height));
+						int iRed = 0;
+						for(int x = objItem.Left; x < objItem.Right; x++)
+						{
+							for(int y = objItem.Top; y < objItem.Bottom; y++)
+							{
+								iRed += (objImage.GetPixel(x, y).ToArgb() == Color.Red.ToArgb()) ? 1 : 0;
+							}
+						}
+						Assert.Equal(32 * 32, iRed);
 					}
 				}
+				bar.SelectedCategoryIndex = 0;
 
 				// Replacing the selected renderer lays the bar out with the new one.
 				Office2003BlueRenderer objTall = new Office2003BlueRenderer();
@@ -311,6 +342,7 @@ namespace Midevan.OutlookBar.Tests
 				Assert.True(objGraphics.MeasureString(strFitted, objFont).Width < 80);
 			}
 
+			Assert.Equal("Mail", objRenderer.FitText("Mail", objFont, new Rectangle(0, 0, 200, 0)));
 			Assert.Equal("", objRenderer.FitText("Mail", objFont, new Rectangle(0, 0, 0, 20)));
 			Assert.Equal("", objRenderer.FitText("Mail", objFont, new Rectangle(0, 0, 3, 20)));
 		}

@@ -108,8 +108,10 @@ namespace Midevan.OutlookBar.Renderers {
 		/// </summary>
 		public string FitText(string text, Font font, Rectangle bounds) {
 			if (bounds.Width>0) {
-				// The bitmap serves only as a surface for measuring text with this font.
-				Graphics g = Graphics.FromImage(new Bitmap(bounds.Width, bounds.Height));
+				// The bitmap serves only as a surface for measuring text with this font, so one
+				// pixel does for any bounds, a zero height among them.
+				Bitmap bmp = new Bitmap(1, 1);
+				Graphics g = Graphics.FromImage(bmp);
 				SizeF sz = g.MeasureString(text, font);
 				string fittedText = text;
 				// Drops one character per pass. For example, if the full label measures 70 against
@@ -124,6 +126,8 @@ namespace Midevan.OutlookBar.Renderers {
 				}
 				// If even "..." alone never fits, every character is removed and the result is an
 				// empty string.
+				g.Dispose();
+				bmp.Dispose();
 				return fittedText;
 			} else {
 				return "";

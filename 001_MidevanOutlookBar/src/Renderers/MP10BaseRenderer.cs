@@ -1066,7 +1066,8 @@ namespace Midevan.OutlookBar.Renderers
 					{
 						// Each pass draws a one-pixel rectangle one pixel further in, so
 						// BorderWidth n gives an n-pixel frame inside the bar.
-						graphics.DrawRectangle(new Pen(this.OutlookBarBorder, 1), new Rectangle(i, i, outlookBar.Bounds.Width-1-(2*i), outlookBar.Bounds.Height-1-(2*i)));
+						using (Pen objBorderPen = new Pen(this.OutlookBarBorder, 1))
+							graphics.DrawRectangle(objBorderPen, new Rectangle(i, i, outlookBar.Bounds.Width-1-(2*i), outlookBar.Bounds.Height-1-(2*i)));
 					}
 				}
 			}
@@ -1157,8 +1158,8 @@ namespace Midevan.OutlookBar.Renderers
 					graphics.DrawLine(new Pen(this.m_objButtonOverColor5, 1), buttonMiddle.Left, category.CategoryHeaderButtonBounds.Bottom-1, buttonMiddle.Left+buttonMiddle.Width-1, category.CategoryHeaderButtonBounds.Bottom-1);
 					this.RenderHighLightGradient(graphics, this.m_objButtonOverInnerGlowColor1, this.m_objButtonOverInnerGlowColor2, category.CategoryHeaderButtonBounds);
 					this.RenderDownArrow(graphics, this.CategoryButtonChevronOverColor, new Rectangle(category.CategoryHeaderButtonBounds.Left + category.CategoryHeaderButtonBounds.Width - (SPACING * 4), category.CategoryHeaderButtonBounds.Top, (SPACING * 4), category.CategoryHeaderButtonBounds.Height));
-					objTextColor = this.CategoryButtonTextColor;
-					objTextFont = this.CategoryHeaderFont;
+					objTextColor = this.CategoryButtonTextOverColor;
+					objTextFont = this.CategoryHeaderFontOver;
 				}
 				else if (category.DrawItemState == DrawItemState.Checked)
 				{
@@ -1336,6 +1337,8 @@ namespace Midevan.OutlookBar.Renderers
 					}
 		
 				}
+				g2.Dispose();
+				bitmap.Dispose();
 			}
 		}
 		public override void RenderLargeCategoryItem(Graphics graphics, CategoryItem categoryItem, CategoryAnimationState animationState, int animationFrame)
@@ -1419,9 +1422,9 @@ namespace Midevan.OutlookBar.Renderers
 					
 					// Draw the Text
 					graphics.DrawImageUnscaledAndClipped(bitmap, categoryItem.InternalBounds);
-					// The text row is placed INNER_BUFFER below the image height, measured from
-					// Bounds.Top. It does not use the startY computed for the image.
-					int clipY = categoryItem.Bounds.Top + (int)categoryItem.LargeImage.Height + MP10BaseRenderer.INNER_BUFFER;
+					// The text row is placed INNER_BUFFER below the image, which starts startY
+					// below Bounds.Top.
+					int clipY = categoryItem.Bounds.Top + startY + (int)categoryItem.LargeImage.Height + MP10BaseRenderer.INNER_BUFFER;
 					if (clipY + objTextSize.Height < categoryItem.InternalBounds.Bottom)
 					{
 						graphics.DrawString(categoryItem.Text, drawFont, new SolidBrush(textColor), 
@@ -1438,6 +1441,8 @@ namespace Midevan.OutlookBar.Renderers
 							(categoryItem.Bounds.Left + categoryItem.Bounds.Width/2 - (int)(objTextSize.Width/2)) - 1, clipY);
 					}
 				}
+				g2.Dispose();
+				bitmap.Dispose();
 			}
 		}
 		public override void RenderScrollButton(Graphics graphics, ScrollButton scrollButton, CategoryAnimationState animationState, int animationFrame)
@@ -1452,14 +1457,16 @@ namespace Midevan.OutlookBar.Renderers
 			objGraphicsPath.AddEllipse(scrollButton.Bounds);
 			if(scrollButton.DrawItemState == DrawItemState.None) 
 			{
-				graphics.FillPath(new SolidBrush(this.ScrollButtonColor), objGraphicsPath);
+				using (SolidBrush objFillBrush = new SolidBrush(this.ScrollButtonColor))
+					graphics.FillPath(objFillBrush, objGraphicsPath);
 				this.RenderLowerHighLightScrollButtonGradient(graphics, this.ScrollButtonInnerGlowColor, Color.Transparent, scrollButton.Bounds, objGraphicsPath);
 				objChevronColor			= new SolidBrush(this.ScrollButtonChevronColor);
 			}
 		
 			if(scrollButton.DrawItemState == DrawItemState.HotLight) 
 			{
-				graphics.FillPath(new SolidBrush(this.ScrollButtonOverColor), objGraphicsPath);
+				using (SolidBrush objFillBrush = new SolidBrush(this.ScrollButtonOverColor))
+					graphics.FillPath(objFillBrush, objGraphicsPath);
 				this.RenderLowerHighLightScrollButtonGradient(graphics, this.ScrollButtonInnerGlowOverColor, Color.Transparent, scrollButton.Bounds, objGraphicsPath);
 				objChevronColor			= new SolidBrush(this.ScrollButtonChevronOverColor);
 			}
@@ -1468,10 +1475,10 @@ namespace Midevan.OutlookBar.Renderers
 			// the upper glow and the outline.
 			if(scrollButton.DrawItemState == DrawItemState.Selected) 
 			{
-				graphics.FillPath(new SolidBrush(this.ScrollButtonDownColor), objGraphicsPath);
+				using (SolidBrush objFillBrush = new SolidBrush(this.ScrollButtonDownColor))
+					graphics.FillPath(objFillBrush, objGraphicsPath);
 				this.RenderLowerHighLightScrollButtonGradient(graphics, this.ScrollButtonInnerGlowDownColor, Color.Transparent, scrollButton.Bounds, objGraphicsPath);
-				// The pressed state uses the normal chevron colour.
-				objChevronColor			= new SolidBrush(this.ScrollButtonChevronColor);
+				objChevronColor			= new SolidBrush(this.ScrollButtonChevronDownColor);
 			}
 
 			if (objChevronColor == null)
@@ -1505,7 +1512,11 @@ namespace Midevan.OutlookBar.Renderers
 			// The upper glow has fixed white alpha values, not settable in the designer. It is
 			// drawn after the chevron, so the chevron is lightened as well.
 			this.RenderUpperHighLightScrollButtonGradient(graphics, Color.FromArgb(100, 255,255,255), Color.FromArgb(85,255,255,255), scrollButton.Bounds, objGraphicsPath);
-			graphics.DrawPath(new Pen(this.ScrollButtonBorderColor, 1), objGraphicsPath);
+			using (Pen objBorderPen = new Pen(this.ScrollButtonBorderColor, 1))
+				graphics.DrawPath(objBorderPen, objGraphicsPath);
+			objChevronColor.Dispose();
+			objGraphicsPath1.Dispose();
+			objGraphicsPath.Dispose();
 		}
 		
 		public void RenderGradient(Graphics graphics, Color color1, Color color2, Rectangle bounds, LinearGradientMode linearGradientMode)
@@ -1552,7 +1563,10 @@ namespace Midevan.OutlookBar.Renderers
 				pthGrBrush.SurroundColors = colors;
 				
 				// Fill the lower half of the bounds.
-				graphics.FillRegion(pthGrBrush, new Region(new Rectangle(bounds.Left, bounds.Top + (int)(bounds.Height / 2), bounds.Width, (int)(bounds.Height / 2))));
+				using (Region objRegion = new Region(new Rectangle(bounds.Left, bounds.Top + (int)(bounds.Height / 2), bounds.Width, (int)(bounds.Height / 2))))
+					graphics.FillRegion(pthGrBrush, objRegion);
+				pthGrBrush.Dispose();
+				path.Dispose();
 
 			}
 		}
@@ -1620,7 +1634,10 @@ namespace Midevan.OutlookBar.Renderers
 				objGraphicsPath.AddLine(objGraphicsPath.GetLastPoint(), new PointF(bounds.Left+widthMiddle-1, bounds.Top+heightMiddle-1));
 				objGraphicsPath.AddLine(objGraphicsPath.GetLastPoint(), new PointF(bounds.Left+widthMiddle-5, bounds.Top+heightMiddle+3));
 				objGraphicsPath.AddLine(objGraphicsPath.GetLastPoint(), objGraphicsPath.PathPoints[0]);
-				graphics.FillPath(new SolidBrush(color), objGraphicsPath);
+				using (SolidBrush objBrush = new SolidBrush(color))
+					graphics.FillPath(objBrush, objGraphicsPath);
+				objGraphicsPath.Dispose();
+				objPen.Dispose();
 			}
 		}
 		public void RenderDownArrow(Graphics graphics, Color color, Rectangle bounds)
@@ -1638,7 +1655,10 @@ namespace Midevan.OutlookBar.Renderers
 				objGraphicsPath.AddLine(objGraphicsPath.GetLastPoint(), new PointF(bounds.Left+widthMiddle-1, bounds.Top+heightMiddle+3));
 				objGraphicsPath.AddLine(objGraphicsPath.GetLastPoint(), new PointF(bounds.Left+widthMiddle-5, bounds.Top+heightMiddle-1));
 				objGraphicsPath.AddLine(objGraphicsPath.GetLastPoint(), objGraphicsPath.PathPoints[0]);
-				graphics.FillPath(new SolidBrush(color), objGraphicsPath);
+				using (SolidBrush objBrush = new SolidBrush(color))
+					graphics.FillPath(objBrush, objGraphicsPath);
+				objGraphicsPath.Dispose();
+				objPen.Dispose();
 			}
 		}
 	}

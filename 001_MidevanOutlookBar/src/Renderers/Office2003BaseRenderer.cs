@@ -688,7 +688,8 @@ namespace Midevan.OutlookBar.Renderers
 	    public override void RenderOutlookBarBackground(Graphics graphics, OutlookBar outlookBar, int animationFrame)
         {				
 			// The bar is filled in its own client coordinates from (0,0), not at Bounds.Location.
-			graphics.FillRectangle( new SolidBrush(this.OutlookBarBackground ), new Rectangle(0, 0, outlookBar.Bounds.Width, outlookBar.Bounds.Height) );
+			using ( SolidBrush backgroundBrush = new SolidBrush(this.OutlookBarBackground ) )
+				graphics.FillRectangle( backgroundBrush, new Rectangle(0, 0, outlookBar.Bounds.Width, outlookBar.Bounds.Height) );
 		}
 
 		public override void RenderOutlookBarBorder(Graphics graphics, OutlookBar outlookBar, int animationFrame)
@@ -705,9 +706,10 @@ namespace Midevan.OutlookBar.Renderers
 					// (1,1,97,47).
 					for ( int w = 0; w < this.BorderWidth; w++ )
 					{
-						graphics.DrawRectangle( 
-							new Pen( this.OutlookBarBorder, 1 ), 
-							new Rectangle( w, w, outlookBar.Bounds.Width -1 - (2 * w), outlookBar.Bounds.Height - 1 - (2 * w) ) );
+						using ( Pen borderPen = new Pen( this.OutlookBarBorder, 1 ) )
+							graphics.DrawRectangle( 
+								borderPen, 
+								new Rectangle( w, w, outlookBar.Bounds.Width -1 - (2 * w), outlookBar.Bounds.Height - 1 - (2 * w) ) );
 					}
 				}
 			}
@@ -1054,6 +1056,9 @@ namespace Midevan.OutlookBar.Renderers
 					}	
 				}
 
+				newGraphics.Dispose();
+				newBitmap.Dispose();
+
 				if ( animationState == CategoryAnimationState.Opening )
 				{
 					// Opening fade: the overlay starts opaque and thins as the frame grows. Frame
@@ -1221,10 +1226,9 @@ namespace Midevan.OutlookBar.Renderers
 							
 							graphics.DrawImageUnscaledAndClipped(newBitmap, categoryItem.InternalBounds);
 
-                            // The text is placed a fixed image height plus INNER_BUFFER below the
-                            // item top. This is not derived from b, so the gap between image and
-                            // text changes with item height.
-                            int y = bounds.Top + categoryItem.LargeImage.Height + OutlookBar.INNER_BUFFER;
+                            // The text is placed INNER_BUFFER below the image, which starts b
+                            // below the item top.
+                            int y = bounds.Top + b + categoryItem.LargeImage.Height + OutlookBar.INNER_BUFFER;
                             if (y + textRect.Height < categoryItem.InternalBounds.Bottom)
                             {
                                 // The text is centred horizontally. The -1 matches the +1 offset
@@ -1245,6 +1249,9 @@ namespace Midevan.OutlookBar.Renderers
                             }
 						}
 					}
+
+					newGraphics.Dispose();
+					newBitmap.Dispose();
 
 					if ( animationState == CategoryAnimationState.Opening )
 					{
@@ -1318,7 +1325,8 @@ namespace Midevan.OutlookBar.Renderers
 
 			// The border is shrunk by 1 on each axis so its right and bottom edges stay inside
 			// Bounds.
-			graphics.DrawRectangle( new Pen(this.ScrollButtonBorderColor), scrollButton.Bounds.Left, scrollButton.Bounds.Top, scrollButton.Bounds.Width -1, scrollButton.Bounds.Height - 1);
+			using ( Pen borderPen = new Pen(this.ScrollButtonBorderColor) )
+				graphics.DrawRectangle( borderPen, scrollButton.Bounds.Left, scrollButton.Bounds.Top, scrollButton.Bounds.Width -1, scrollButton.Bounds.Height - 1);
 					
 			// middleX and middleY are offsets from the button's top-left corner, not absolute
 			// coordinates, so Bounds.Left and Bounds.Top are added at each point.
@@ -1338,6 +1346,7 @@ namespace Midevan.OutlookBar.Renderers
 				objGraphicsPath.AddLine( objGraphicsPath.GetLastPoint(), 
 					new Point(scrollButton.Bounds.Left + middleX - SCROLL_ARROW_SIZE, scrollButton.Bounds.Top + middleY - SCROLL_ARROW_OFFSET));
 				graphics.DrawPath( arrowPen, objGraphicsPath);	
+				objGraphicsPath.Dispose();
 
 				objGraphicsPath = new GraphicsPath();
 				objGraphicsPath.AddLine(
@@ -1347,6 +1356,7 @@ namespace Midevan.OutlookBar.Renderers
 				objGraphicsPath.AddLine( objGraphicsPath.GetLastPoint(), 
 					new Point(scrollButton.Bounds.Left + middleX - SCROLL_ARROW_SIZE, scrollButton.Bounds.Top + middleY + 1 - SCROLL_ARROW_OFFSET));
 				graphics.DrawPath( arrowPen, objGraphicsPath);	
+				objGraphicsPath.Dispose();
 			}
 			else
 			{
@@ -1357,6 +1367,7 @@ namespace Midevan.OutlookBar.Renderers
 				objGraphicsPath.AddLine( objGraphicsPath.GetLastPoint(), 
 					new Point(scrollButton.Bounds.Left + middleX - SCROLL_ARROW_SIZE, scrollButton.Bounds.Top + middleY + SCROLL_ARROW_OFFSET));
 				graphics.DrawPath( arrowPen, objGraphicsPath);	
+				objGraphicsPath.Dispose();
 
 				objGraphicsPath = new GraphicsPath();
 				objGraphicsPath.AddLine(
@@ -1366,7 +1377,9 @@ namespace Midevan.OutlookBar.Renderers
 				objGraphicsPath.AddLine( objGraphicsPath.GetLastPoint(), 
 					new Point(scrollButton.Bounds.Left + middleX - SCROLL_ARROW_SIZE, scrollButton.Bounds.Top + middleY - 1 + SCROLL_ARROW_OFFSET));
 				graphics.DrawPath( arrowPen, objGraphicsPath);	
+				objGraphicsPath.Dispose();
 			}
+			arrowPen.Dispose();
 
 			if ( animationState == CategoryAnimationState.Opening )
 			{
@@ -1460,6 +1473,7 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(), 
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY - 1f));
 				graphics.DrawPath( objPen, objArrowPath);	
+				objArrowPath.Dispose();
 
 				objArrowPath = new GraphicsPath();
 				objArrowPath.AddLine(
@@ -1469,6 +1483,7 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(), 
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY));
 				graphics.DrawPath( objPen, objArrowPath);	
+				objArrowPath.Dispose();
 
 				objArrowPath = new GraphicsPath();
 				objArrowPath.AddLine(
@@ -1478,6 +1493,7 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(), 
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY + 3f));
 				graphics.DrawPath( objPen, objArrowPath);
+				objArrowPath.Dispose();
 
 				objArrowPath = new GraphicsPath();
 				objArrowPath.AddLine(
@@ -1487,6 +1503,8 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(),
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY + 4f));
 				graphics.DrawPath( objPen, objArrowPath);
+				objArrowPath.Dispose();
+				objPen.Dispose();
 			}
 		}
 
@@ -1517,6 +1535,7 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(), 
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY - 4f));
 				graphics.DrawPath( objPen, objArrowPath);	
+				objArrowPath.Dispose();
 
 				objArrowPath = new GraphicsPath();
 				objArrowPath.AddLine(
@@ -1526,6 +1545,7 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(), 
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY - 3f));
 				graphics.DrawPath( objPen, objArrowPath);	
+				objArrowPath.Dispose();
 
 				objArrowPath = new GraphicsPath();
 				objArrowPath.AddLine(
@@ -1535,6 +1555,7 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(), 
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY));
 				graphics.DrawPath( objPen, objArrowPath);
+				objArrowPath.Dispose();
 
 				objArrowPath = new GraphicsPath();
 				objArrowPath.AddLine(
@@ -1544,6 +1565,8 @@ namespace Midevan.OutlookBar.Renderers
 				objArrowPath.AddLine(objArrowPath.GetLastPoint(),
 					new PointF(bounds.Left + middleX - 3f, bounds.Top + middleY + 1f));
 				graphics.DrawPath( objPen, objArrowPath);
+				objArrowPath.Dispose();
+				objPen.Dispose();
 			}
 		}
 

@@ -80,10 +80,10 @@ namespace Midevan.OutlookBar.Renderers
 			CategoryItemColor2   = System.Drawing.Color.Transparent;
 			
 			// Category Item down background color
-			CategoryItemDownColor1   = CategoryButtonOverColor1;
+			CategoryItemDownColor1   = CategoryButtonDownColor1;
 			// Item colours copy header colours assigned above, so these lines must stay below
 			// them. Color is a struct, so later header changes do not flow through.
-			CategoryItemDownColor2   = CategoryButtonOverColor1;
+			CategoryItemDownColor2   = CategoryButtonDownColor1;
 
 			// Category Item over background colors
 			CategoryItemOverColor1   = CategoryButtonSelectedColor1;
