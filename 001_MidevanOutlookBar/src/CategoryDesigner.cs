@@ -72,7 +72,7 @@ namespace Midevan.OutlookBar
 						i = this.obCategory.CategoryItems.Count - 1;
 						for ( ; i >= 0; i --)
 						{
-							ociKid = (CategoryItem)this.obCategory.CategoryItems[i];
+							ociKid = this.obCategory.CategoryItems[i];
 							icsc.OnComponentChanging(this.obCategory, null);
 							idh.DestroyComponent(ociKid);
 							icsc.OnComponentChanged(this.obCategory, null, null, null);
@@ -117,7 +117,7 @@ namespace Midevan.OutlookBar
 			{
 				if (this.obCategory != null)
 				{
-					return ((ICollection)(this.obCategory.CategoryItems));
+					return this.obCategory.CategoryItems;
 				}
 
 				return null;

@@ -73,7 +73,7 @@ namespace Midevan.OutlookBar
 					i = this.objBar.Categories.Count - 1;
 					for ( ; i >= 0; i --)
 					{
-						obCategory = (Category)this.objBar.Categories[i];
+						obCategory = this.objBar.Categories[i];
 						icsc.OnComponentChanging(this.objBar, null);
 						idh.DestroyComponent(obCategory);
 						icsc.OnComponentChanged(this.objBar, null, null, null);

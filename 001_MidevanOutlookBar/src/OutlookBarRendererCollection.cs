@@ -51,8 +51,7 @@ namespace Midevan.OutlookBar
 		{
 			for (int i = 0; i < List.Count; i ++)
 			{
-				BaseRenderer ir = this[i];
-				if (name.ToLower().CompareTo(ir.Name.ToLower()) == 0)
+				if (name.ToLower().CompareTo(this[i].Name.ToLower()) == 0)
 				{
 					return i;
 				}
@@ -68,8 +67,7 @@ namespace Midevan.OutlookBar
 		{
 			for (int i = 0; i < List.Count; i ++)
 			{
-				BaseRenderer ir = this[i];
-				if (name.ToLower().CompareTo(ir.Name.ToLower()) == 0)
+				if (name.ToLower().CompareTo(this[i].Name.ToLower()) == 0)
 				{
 					return this[i];
 				}

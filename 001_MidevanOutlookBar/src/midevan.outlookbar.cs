@@ -318,16 +318,11 @@ namespace Midevan.OutlookBar
 			// The renderer order sets the meaning of SelectedRendererIndex; index 0, the default,
 			// is the first one added.
 			m_objRenderers.Clear();
-			Midevan.OutlookBar.Renderers.Office2003StandardRenderer renderer1 = new Midevan.OutlookBar.Renderers.Office2003StandardRenderer();
-			m_objRenderers.Add(renderer1);
-			Midevan.OutlookBar.Renderers.Office2003BlueRenderer renderer2 = new Midevan.OutlookBar.Renderers.Office2003BlueRenderer();
-			m_objRenderers.Add(renderer2);
-			Midevan.OutlookBar.Renderers.OutlookBarOffice2003OliveRenderer renderer3 = new Midevan.OutlookBar.Renderers.OutlookBarOffice2003OliveRenderer();
-			m_objRenderers.Add(renderer3);
-			Midevan.OutlookBar.Renderers.Office2003SilverRenderer renderer4 = new Midevan.OutlookBar.Renderers.Office2003SilverRenderer();
-			m_objRenderers.Add(renderer4);
-			Midevan.OutlookBar.Renderers.MP10BlueRenderer renderer5 = new Midevan.OutlookBar.Renderers.MP10BlueRenderer();
-			m_objRenderers.Add(renderer5);
+			m_objRenderers.Add(new Midevan.OutlookBar.Renderers.Office2003StandardRenderer());
+			m_objRenderers.Add(new Midevan.OutlookBar.Renderers.Office2003BlueRenderer());
+			m_objRenderers.Add(new Midevan.OutlookBar.Renderers.OutlookBarOffice2003OliveRenderer());
+			m_objRenderers.Add(new Midevan.OutlookBar.Renderers.Office2003SilverRenderer());
+			m_objRenderers.Add(new Midevan.OutlookBar.Renderers.MP10BlueRenderer());
 
 			objAnimationTimer = new System.Windows.Forms.Timer();
 			// An interval of 1 asks for ticks as fast as the message loop allows, so the 25 frames
@@ -546,8 +541,6 @@ namespace Midevan.OutlookBar
 			int iButtonHeight = 16;
 			int iButtonWidth = 80;
 
-			CategoryCollection oContainers = Categories;
-
 			CategoryItem oItem;
 			int iDrawHeight;
 			int iDrawWidth;
@@ -569,12 +562,12 @@ namespace Midevan.OutlookBar
 			{
 				oItem = Categories[index].CategoryItems[i];
                 // Call utility functions, especially for better width/height computation
-                iDrawHeight = CalculateItemHeight(oContainers[index], oItem, this.SelectedRenderer);
+                iDrawHeight = CalculateItemHeight(Categories[index], oItem, this.SelectedRenderer);
 				if (iButtonHeight < iDrawHeight)
 				{
 					iButtonHeight = iDrawHeight;
 				}
-				iDrawWidth = CalculateItemWidth(oContainers[index], oItem, this.SelectedRenderer);
+				iDrawWidth = CalculateItemWidth(Categories[index], oItem, this.SelectedRenderer);
 				if (iButtonWidth < iDrawWidth)
 				{
 					iButtonWidth = iDrawWidth;
@@ -971,7 +964,7 @@ namespace Midevan.OutlookBar
 		{
 			// Painting uses the renderer at the selected index directly, so an invalid
 			// SelectedRendererIndex throws here.
-			Midevan.OutlookBar.Renderers.BaseRenderer objRenderer = (Midevan.OutlookBar.Renderers.BaseRenderer)m_objRenderers[m_iSelectedRendererIndex];
+			Midevan.OutlookBar.Renderers.BaseRenderer objRenderer = m_objRenderers[m_iSelectedRendererIndex];
 			
 			//draw the entire control's border
 			objRenderer.RenderOutlookBarBackground(e.Graphics, this, m_iAnimationFrame);
@@ -1174,7 +1167,7 @@ namespace Midevan.OutlookBar
 						{
 							// Pressed plus selected is kept as a combined flag value, so renderers
 							// have to test the flags rather than compare for equality.
-							m_objCategories[i].DrawItemState=(DrawItemState) (DrawItemState.Checked + (int)DrawItemState.Selected);
+							m_objCategories[i].DrawItemState=DrawItemState.Checked | DrawItemState.Selected;
 						}
 					}
 					else
@@ -1205,7 +1198,7 @@ namespace Midevan.OutlookBar
 							}
 							else
 							{
-								m_objCategories[i].CategoryItems[j].DrawItemState=(DrawItemState) (DrawItemState.Checked + (int)DrawItemState.Selected);
+								m_objCategories[i].CategoryItems[j].DrawItemState=DrawItemState.Checked | DrawItemState.Selected;
 							}
 						}
 						else
@@ -1286,7 +1279,7 @@ namespace Midevan.OutlookBar
 						}
 						else if(m_objCategories[i].DrawItemState == DrawItemState.Selected)
 						{
-							m_objCategories[i].DrawItemState = (DrawItemState) (DrawItemState.HotLight + (int)DrawItemState.Selected);
+							m_objCategories[i].DrawItemState = DrawItemState.HotLight | DrawItemState.Selected;
 						}
 
 						this.Cursor=m_objCategories[i].Cursor;
@@ -1327,7 +1320,7 @@ namespace Midevan.OutlookBar
 								}
 								else if(m_objCategories[i].CategoryItems[j].DrawItemState == DrawItemState.Selected)
 								{
-									m_objCategories[i].CategoryItems[j].DrawItemState = (DrawItemState)(DrawItemState.HotLight + (int)DrawItemState.Selected);
+									m_objCategories[i].CategoryItems[j].DrawItemState = DrawItemState.HotLight | DrawItemState.Selected;
 								}
 								this.Cursor=m_objCategories[i].CategoryItems[j].Cursor;
 								if(m_objCategories[i].CategoryItems[j].ToolTipText!=null)
@@ -1406,7 +1399,7 @@ namespace Midevan.OutlookBar
 						}
 						else if(m_objCategories[i].DrawItemState == DrawItemState.Selected)
 						{
-							m_objCategories[i].DrawItemState = (DrawItemState)(DrawItemState.HotLight + (int)DrawItemState.Selected);
+							m_objCategories[i].DrawItemState = DrawItemState.HotLight | DrawItemState.Selected;
 						}
 					}
 					else
@@ -1438,7 +1431,7 @@ namespace Midevan.OutlookBar
 								}
 								else if(m_objCategories[i].CategoryItems[j].DrawItemState == DrawItemState.Selected)
 								{
-									m_objCategories[i].CategoryItems[j].DrawItemState = (DrawItemState) (DrawItemState.HotLight + (int)DrawItemState.Selected);
+									m_objCategories[i].CategoryItems[j].DrawItemState = DrawItemState.HotLight | DrawItemState.Selected;
 								}
 							}
 							else

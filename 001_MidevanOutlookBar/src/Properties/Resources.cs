@@ -28,8 +28,7 @@ namespace Midevan.OutlookBar.Properties
 				{
 					// The base name must match the embedded resource name, or lookups fail at run
 					// time.
-					ResourceManager temp = new ResourceManager("Midevan.OutlookBar.Properties.Resources", typeof(Resources).Assembly);
-					_resMgr = temp;
+					_resMgr = new ResourceManager("Midevan.OutlookBar.Properties.Resources", typeof(Resources).Assembly);
 				}
 				return _resMgr;
 			}

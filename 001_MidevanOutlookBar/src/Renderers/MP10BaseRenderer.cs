@@ -1095,7 +1095,7 @@ namespace Midevan.OutlookBar.Renderers
 			SolidBrush objSpacingBrush = new SolidBrush(this.OutlookBarBorder);
 			try
 			{
-				graphics.FillRectangle(objSpacingBrush as Brush, bounds);
+				graphics.FillRectangle(objSpacingBrush, bounds);
 			}
 			finally
 			{
@@ -1111,20 +1111,16 @@ namespace Midevan.OutlookBar.Renderers
 				Font objTextFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((System.Byte)(0)));
 				Color objTextColor = Color.Black;
 				LinearGradientMode objVertical = LinearGradientMode.Vertical;
-				Rectangle buttonTop = new Rectangle();
-				Rectangle buttonMiddle = new Rectangle();
 				// Splits the header into a top band and a lower band that overlap by one row.
 				// Example: height 38 gives middle 18, top band rows 0..18 (height 19), lower band
 				// from row 18 with height 19.
 				int middle = (category.CategoryHeaderButtonBounds.Height-1)/2;
-				buttonTop = new Rectangle();
-				buttonMiddle = new Rectangle();
-				buttonTop = new Rectangle(
+				Rectangle buttonTop = new Rectangle(
 					category.CategoryHeaderButtonBounds.Left, 
 					category.CategoryHeaderButtonBounds.Top, 
 					category.CategoryHeaderButtonBounds.Width,
 					middle+1);
-				buttonMiddle = new Rectangle(
+				Rectangle buttonMiddle = new Rectangle(
 					category.CategoryHeaderButtonBounds.Left,
 					category.CategoryHeaderButtonBounds.Top + middle, 
 					category.CategoryHeaderButtonBounds.Width,
@@ -1215,19 +1211,19 @@ namespace Midevan.OutlookBar.Renderers
 						// startY is used both as the vertical offset that centres the image and as
 						// the left margin before and after it. Example: height 38 and a 16px image
 						// give 19-8 = 11px.
-						int startY = (int)((category.CategoryHeaderButtonBounds.Height + 1) / 2) - category.Image.Height / 2;
+						int startY = (category.CategoryHeaderButtonBounds.Height + 1) / 2 - category.Image.Height / 2;
 						// The width left for the text is the header width minus the chevron area,
 						// the image, and the margin on each side of the image.
 						string strTextToDraw = this.FitText(category.Text, objTextFont, new Rectangle(0,0, category.CategoryHeaderButtonBounds.Width - (SPACING*4)-startY-category.Image.Width-startY, category.CategoryHeaderButtonBounds.Height));
 						
 						// Draw the image
-						graphics.DrawImage(category.Image, category.CategoryHeaderButtonBounds.Left + startY, category.CategoryHeaderButtonBounds.Top + startY, (int)category.Image.Width, (int)category.Image.Height);
+						graphics.DrawImage(category.Image, category.CategoryHeaderButtonBounds.Left + startY, category.CategoryHeaderButtonBounds.Top + startY, category.Image.Width, category.Image.Height);
 						
 						// Draw the text
 						if (strTextToDraw.Length > 0)
 						{
 							SizeF objTextSize = graphics.MeasureString(strTextToDraw, objTextFont);
-							graphics.DrawString(strTextToDraw, objTextFont, new SolidBrush(objTextColor), (category.CategoryHeaderButtonBounds.Left + startY + category.Image.Width + startY), category.CategoryHeaderButtonBounds.Top + (int)((category.CategoryHeaderButtonBounds.Height + 1) / 2) - (int)(objTextSize.Height / 2));
+							graphics.DrawString(strTextToDraw, objTextFont, new SolidBrush(objTextColor), (category.CategoryHeaderButtonBounds.Left + startY + category.Image.Width + startY), category.CategoryHeaderButtonBounds.Top + (category.CategoryHeaderButtonBounds.Height + 1) / 2 - (int)(objTextSize.Height / 2));
 						}
 					}
 					else
@@ -1312,9 +1308,9 @@ namespace Midevan.OutlookBar.Renderers
 					SizeF objTextSize = graphics.MeasureString(categoryItem.Text, drawFont);
 					if (categoryItem.SmallImage != null)
 					{
-						g2.DrawImage(categoryItem.SmallImage, bounds.Left + SPACING, (bounds.Top + (int)((bounds.Height + 1) / 2)) - categoryItem.SmallImage.Height/2, (int)categoryItem.SmallImage.Width, (int)categoryItem.SmallImage.Height);
+						g2.DrawImage(categoryItem.SmallImage, bounds.Left + SPACING, (bounds.Top + (bounds.Height + 1) / 2) - categoryItem.SmallImage.Height/2, categoryItem.SmallImage.Width, categoryItem.SmallImage.Height);
 						graphics.DrawImageUnscaledAndClipped(bitmap, categoryItem.InternalBounds);
-						int clipY = categoryItem.Bounds.Top + (int)((categoryItem.Bounds.Height + 1) / 2) - (int)(objTextSize.Height / 2);;
+						int clipY = categoryItem.Bounds.Top + (categoryItem.Bounds.Height + 1) / 2 - (int)(objTextSize.Height / 2);
 						// Text is drawn only when it fits entirely above the visible bottom. A
 						// partly hidden item therefore loses its label instead of showing a
 						// cut-off one.
@@ -1329,7 +1325,7 @@ namespace Midevan.OutlookBar.Renderers
 					else
 					{
 						graphics.DrawImageUnscaledAndClipped(bitmap, categoryItem.InternalBounds);
-						int clipY = categoryItem.Bounds.Top + (int)((categoryItem.Bounds.Height + 1) / 2) - (int)(objTextSize.Height / 2);
+						int clipY = categoryItem.Bounds.Top + (categoryItem.Bounds.Height + 1) / 2 - (int)(objTextSize.Height / 2);
 						if (clipY + objTextSize.Height < categoryItem.InternalBounds.Bottom)
 						{
 							graphics.DrawString(categoryItem.Text, drawFont, new SolidBrush(textColor), (categoryItem.Bounds.Left + SPACING), clipY);
@@ -1403,9 +1399,9 @@ namespace Midevan.OutlookBar.Renderers
 				// inside of the one-pixel border.
 				if (categoryItem.LargeImage != null && categoryItem.Text.Length == 0)
 				{
-					g2.DrawImage(categoryItem.LargeImage, (int)(bounds.Width / 2 - categoryItem.LargeImage.Width / 2) + 1, 
-						(int)(bounds.Height / 2 - categoryItem.LargeImage.Height / 2) + 1, 
-						(int)categoryItem.LargeImage.Width, (int)categoryItem.LargeImage.Height);
+					g2.DrawImage(categoryItem.LargeImage, bounds.Width / 2 - categoryItem.LargeImage.Width / 2 + 1, 
+						bounds.Height / 2 - categoryItem.LargeImage.Height / 2 + 1, 
+						categoryItem.LargeImage.Width, categoryItem.LargeImage.Height);
 					graphics.DrawImageUnscaledAndClipped(bitmap, categoryItem.InternalBounds);
 				}
 				else if (categoryItem.LargeImage != null)
@@ -1414,17 +1410,17 @@ namespace Midevan.OutlookBar.Renderers
 					// the whole block is centred vertically. Example: bounds height 59 (60-1),
 					// 32px image and 13px text give 47px, so startY = 29-23 = 6.
 					int internalHeight = (((int)(categoryItem.LargeImage.Height + objTextSize.Height)) + MP10BaseRenderer.INNER_BUFFER);
-					int startY = ((int)(bounds.Height / 2) - (int)(internalHeight / 2));
+					int startY = bounds.Height / 2 - internalHeight / 2;
 
 					// Draw the Image
-					g2.DrawImage(categoryItem.LargeImage, (int)(bounds.Width / 2 - categoryItem.LargeImage.Width / 2) + 1, 
-						(int)startY, (int)categoryItem.LargeImage.Width, (int)categoryItem.LargeImage.Height);
+					g2.DrawImage(categoryItem.LargeImage, bounds.Width / 2 - categoryItem.LargeImage.Width / 2 + 1, 
+						startY, categoryItem.LargeImage.Width, categoryItem.LargeImage.Height);
 					
 					// Draw the Text
 					graphics.DrawImageUnscaledAndClipped(bitmap, categoryItem.InternalBounds);
 					// The text row is placed INNER_BUFFER below the image, which starts startY
 					// below Bounds.Top.
-					int clipY = categoryItem.Bounds.Top + startY + (int)categoryItem.LargeImage.Height + MP10BaseRenderer.INNER_BUFFER;
+					int clipY = categoryItem.Bounds.Top + startY + categoryItem.LargeImage.Height + MP10BaseRenderer.INNER_BUFFER;
 					if (clipY + objTextSize.Height < categoryItem.InternalBounds.Bottom)
 					{
 						graphics.DrawString(categoryItem.Text, drawFont, new SolidBrush(textColor), 
@@ -1434,7 +1430,7 @@ namespace Midevan.OutlookBar.Renderers
 				else
 				{
 					graphics.DrawImageUnscaledAndClipped(bitmap, categoryItem.InternalBounds);
-					int clipY = (categoryItem.Bounds.Top + (int)(categoryItem.Bounds.Height / 2)) - (int)(objTextSize.Height / 2);;
+					int clipY = (categoryItem.Bounds.Top + categoryItem.Bounds.Height / 2) - (int)(objTextSize.Height / 2);
 					if (clipY + objTextSize.Height < categoryItem.InternalBounds.Bottom)
 					{
 						graphics.DrawString(categoryItem.Text, drawFont, new SolidBrush(textColor), 
@@ -1488,8 +1484,8 @@ namespace Midevan.OutlookBar.Renderers
 
 			// The centre is shifted one pixel right and down. Example: 23px bounds give 12, so the
 			// chevron tip spans left+6 to left+17.
-			int	widthMiddle				= (int)((scrollButton.Bounds.Width/2)+1);
-			int heightMiddle			= (int)(scrollButton.Bounds.Height/2)+1;
+			int	widthMiddle				= (scrollButton.Bounds.Width/2)+1;
+			int heightMiddle			= (scrollButton.Bounds.Height/2)+1;
 			GraphicsPath objGraphicsPath1 = new GraphicsPath();
 			if (scrollButton.ScrollButtonOrientation == Midevan.OutlookBar.ScrollButtonOrientation.DownArrow)
 			{
@@ -1547,7 +1543,7 @@ namespace Midevan.OutlookBar.Renderers
 				// The ellipse starts at the vertical middle and is 0.9 of the height tall, so its
 				// centre colour falls near the bottom edge. Only the lower half of the bounds is
 				// filled, which cuts the ellipse off.
-				path.AddEllipse(new Rectangle(bounds.Left, bounds.Top + (int)(bounds.Height / 2), bounds.Width, (int)(bounds.Height * 0.9f)));
+				path.AddEllipse(new Rectangle(bounds.Left, bounds.Top + bounds.Height / 2, bounds.Width, (int)(bounds.Height * 0.9f)));
 				PathGradientBrush pthGrBrush = new PathGradientBrush(path);
 				// Set the color at the center of the path.
 				pthGrBrush.CenterColor = color1;
@@ -1563,7 +1559,7 @@ namespace Midevan.OutlookBar.Renderers
 				pthGrBrush.SurroundColors = colors;
 				
 				// Fill the lower half of the bounds.
-				using (Region objRegion = new Region(new Rectangle(bounds.Left, bounds.Top + (int)(bounds.Height / 2), bounds.Width, (int)(bounds.Height / 2))))
+				using (Region objRegion = new Region(new Rectangle(bounds.Left, bounds.Top + bounds.Height / 2, bounds.Width, bounds.Height / 2)))
 					graphics.FillRegion(pthGrBrush, objRegion);
 				pthGrBrush.Dispose();
 				path.Dispose();
@@ -1577,7 +1573,7 @@ namespace Midevan.OutlookBar.Renderers
 				GraphicsPath path = new GraphicsPath();
 				// The glow ellipse starts halfway down and extends past the bottom. Filling
 				// through the button path keeps it inside the circle.
-				path.AddEllipse(new Rectangle(bounds.Left, bounds.Top + (int)(bounds.Height / 2), bounds.Width, (int)(bounds.Height * 0.8f)));
+				path.AddEllipse(new Rectangle(bounds.Left, bounds.Top + bounds.Height / 2, bounds.Width, (int)(bounds.Height * 0.8f)));
 				PathGradientBrush pthGrBrush = new PathGradientBrush(path);
 				// Set the color at the center of the path.
 				pthGrBrush.CenterColor = color1;
@@ -1602,7 +1598,7 @@ namespace Midevan.OutlookBar.Renderers
 				GraphicsPath path = new GraphicsPath();
 				// The ellipse is twice the button width and centred on its top edge. Its bright
 				// centre sits above the button, so the lower part of the button fades to color2.
-				path.AddEllipse(new Rectangle(bounds.Left - (int)(bounds.Width / 2), bounds.Top - (int)(bounds.Height/2), bounds.Width*2, bounds.Height));
+				path.AddEllipse(new Rectangle(bounds.Left - bounds.Width / 2, bounds.Top - bounds.Height/2, bounds.Width*2, bounds.Height));
 				PathGradientBrush pthGrBrush = new PathGradientBrush(path);
 				// Set the color at the center of the path.
 				pthGrBrush.CenterColor = color1;
@@ -1623,9 +1619,8 @@ namespace Midevan.OutlookBar.Renderers
 		{
 			if(graphics != null) 
 			{
-				Pen						objPen				= new Pen(color, 1);
-				int						heightMiddle		= (int)(bounds.Height/2);
-				int						widthMiddle			= (int)(bounds.Width/2);
+				int						heightMiddle		= bounds.Height/2;
+				int						widthMiddle			= bounds.Width/2;
 
 				GraphicsPath objGraphicsPath = new GraphicsPath();
 				// The up chevron is a filled trapezoid: a two-pixel top at heightMiddle-1 and a
@@ -1637,16 +1632,14 @@ namespace Midevan.OutlookBar.Renderers
 				using (SolidBrush objBrush = new SolidBrush(color))
 					graphics.FillPath(objBrush, objGraphicsPath);
 				objGraphicsPath.Dispose();
-				objPen.Dispose();
 			}
 		}
 		public void RenderDownArrow(Graphics graphics, Color color, Rectangle bounds)
 		{
 			if(graphics != null) 
 			{
-				Pen						objPen				= new Pen(color, 1);
-				int						heightMiddle		= (int)(bounds.Height/2);
-				int						widthMiddle			= (int)(bounds.Width/2);
+				int						heightMiddle		= bounds.Height/2;
+				int						widthMiddle			= bounds.Width/2;
 				
 				GraphicsPath objGraphicsPath = new GraphicsPath();
 				// This mirrors RenderUpArrow vertically: the narrow edge is at heightMiddle+3 and
@@ -1658,7 +1651,6 @@ namespace Midevan.OutlookBar.Renderers
 				using (SolidBrush objBrush = new SolidBrush(color))
 					graphics.FillPath(objBrush, objGraphicsPath);
 				objGraphicsPath.Dispose();
-				objPen.Dispose();
 			}
 		}
 	}

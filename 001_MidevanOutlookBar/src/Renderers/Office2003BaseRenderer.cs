@@ -696,9 +696,6 @@ namespace Midevan.OutlookBar.Renderers
 		{
 			if ( graphics != null )
 			{
-				Rectangle bounds = outlookBar.Bounds;
-				Color outlookBarBorderColor = this.OutlookBarBorder;
-
 				if ( this.BorderWidth > 0 )
 				{
 					// One 1-pixel rectangle is drawn per unit of BorderWidth, each inset by w.
@@ -764,7 +761,6 @@ namespace Midevan.OutlookBar.Renderers
 			if ( graphics != null )
 			{
 				Rectangle bounds = category.CategoryHeaderButtonBounds;
-				DrawItemState objDrawItemState = category.DrawItemState;
 
 				if ( category.CategoryHeaderButtonBounds.Height > 0 )
 				{
@@ -939,9 +935,6 @@ namespace Midevan.OutlookBar.Renderers
 		{
 			if ( graphics != null )
 			{
-				Rectangle bounds		= categoryItem.Bounds;
-				DrawItemState drawItemState	= categoryItem.DrawItemState;
-
 				// The background and image are drawn off-screen into an ARGB bitmap at item size,
 				// then blitted clipped to InternalBounds. This lets a partly hidden item, for
 				// example one scrolled or mid-animation, be cut off cleanly. Text is drawn
@@ -1116,8 +1109,6 @@ namespace Midevan.OutlookBar.Renderers
 			if ( graphics != null )
 			{
 				Rectangle bounds		= categoryItem.Bounds;
-				Rectangle newBounds		= categoryItem.InternalBounds;
-				DrawItemState drawItemState	= categoryItem.DrawItemState;
 
 				// The bitmap path below draws the item background and image. Text is drawn after
 				// the blit, straight onto the target graphics.
