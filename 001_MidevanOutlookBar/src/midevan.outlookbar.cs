@@ -671,8 +671,8 @@ namespace Midevan.OutlookBar
 
 			// Column positioning based on container height/number of buttons
 			int iColumnTop;
-			int iColumnHeight;
-			int iColumnRight;
+			int iSpareHeight;
+			int iItemTop;
 			// Adjust the top position of the buttons depending on how many rows are calculated and if the container
 			//    does have scrollbuttons
 			if(Categories[index].OutlookBarCategoryStyle==CategoryStyle.SmallIcons)
@@ -683,17 +683,17 @@ namespace Midevan.OutlookBar
 					{
 						// The space left after the rows is split equally above and below, so the
 						// rows are centred vertically when scrolling is possible.
-						iColumnHeight = Categories[index].CategoryBounds.Height - m_iMaxButtons * iButtonHeight - (m_iMaxButtons - 1) 
+						iSpareHeight = Categories[index].CategoryBounds.Height - m_iMaxButtons * iButtonHeight - (m_iMaxButtons - 1) 
 							* this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing;
-						iColumnTop = iColumnHeight / 2;
-						iColumnRight = iColumnTop + Categories[index].CategoryBounds.Top;
+						iColumnTop = iSpareHeight / 2;
+						iItemTop = iColumnTop + Categories[index].CategoryBounds.Top;
 					}
 					else
 					{
-						iColumnHeight = totaluseableheight - m_iMaxButtons * iButtonHeight - (m_iMaxButtons - 1) 
+						iSpareHeight = totaluseableheight - m_iMaxButtons * iButtonHeight - (m_iMaxButtons - 1) 
 							* this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing;
-						iColumnTop = iColumnHeight / 2;
-						iColumnRight = iColumnTop + Categories[index].CategoryBounds.Top;
+						iColumnTop = iSpareHeight / 2;
+						iItemTop = iColumnTop + Categories[index].CategoryBounds.Top;
 					}
 				}
 				else
@@ -702,11 +702,11 @@ namespace Midevan.OutlookBar
 					// category top instead of being centred.
 					if (!m_bIsAnimating)
 					{
-						iColumnRight=this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing + Categories[index].CategoryBounds.Top;
+						iItemTop=this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing + Categories[index].CategoryBounds.Top;
 					}
 					else
 					{
-						iColumnRight=this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing + Categories[index].CategoryBounds.Top;
+						iItemTop=this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing + Categories[index].CategoryBounds.Top;
 					}
 				}
 			}
@@ -714,17 +714,17 @@ namespace Midevan.OutlookBar
 			{
 				if (!m_bIsAnimating)
 				{
-					iColumnHeight = Categories[index].CategoryBounds.Height - m_iMaxButtons * iButtonHeight 
+					iSpareHeight = Categories[index].CategoryBounds.Height - m_iMaxButtons * iButtonHeight 
 						- (m_iMaxButtons - 1) * this.Renderers[m_iSelectedRendererIndex].LargeCategoryItemSpacing;
-					iColumnTop = iColumnHeight / 2;
-					iColumnRight = Categories[index].CategoryBounds.Top + iColumnTop;
+					iColumnTop = iSpareHeight / 2;
+					iItemTop = Categories[index].CategoryBounds.Top + iColumnTop;
 				}
 				else
 				{
-					iColumnHeight = totaluseableheight - m_iMaxButtons * iButtonHeight 
+					iSpareHeight = totaluseableheight - m_iMaxButtons * iButtonHeight 
 						- (m_iMaxButtons - 1) * this.Renderers[m_iSelectedRendererIndex].LargeCategoryItemSpacing;
-					iColumnTop = iColumnHeight / 2;
-					iColumnRight = Categories[index].CategoryBounds.Top + iColumnTop;
+					iColumnTop = iSpareHeight / 2;
+					iItemTop = Categories[index].CategoryBounds.Top + iColumnTop;
 				}
 			}
 
@@ -740,7 +740,7 @@ namespace Midevan.OutlookBar
 						if(Categories[index].ScrollUpButton.Visible || Categories[index].ScrollDownButton.Visible)
 						{
 							Categories[index].CategoryItems[i].Bounds=new Rectangle(this.Renderers[m_iSelectedRendererIndex].BorderWidth+INNER_BUFFER, 
-								iColumnRight, 
+								iItemTop, 
 								Width
 								- (this.Renderers[m_iSelectedRendererIndex].ScrollButtonSpacing*2) 
 								- (this.Renderers[m_iSelectedRendererIndex].BorderWidth*2) 
@@ -750,12 +750,12 @@ namespace Midevan.OutlookBar
 							// InternalBounds clips a row that runs past the category bottom, as
 							// happens during animation, while Bounds keeps the full size for hit
 							// testing.
-							if (iColumnRight + iButtonHeight > Categories[index].CategoryBounds.Bottom)
+							if (iItemTop + iButtonHeight > Categories[index].CategoryBounds.Bottom)
 							{
 								Categories[index].CategoryItems[i].InternalBounds=new Rectangle(this.Renderers[m_iSelectedRendererIndex].BorderWidth+INNER_BUFFER, 
-									iColumnRight, 
+									iItemTop, 
 									Categories[index].CategoryItems[i].Bounds.Width, 
-									Categories[index].CategoryBounds.Bottom - iColumnRight);
+									Categories[index].CategoryBounds.Bottom - iItemTop);
 							}
 							else
 							{
@@ -768,16 +768,16 @@ namespace Midevan.OutlookBar
 						{
 							Categories[index].CategoryItems[i].Bounds =
 								new Rectangle(this.Renderers[m_iSelectedRendererIndex].BorderWidth+INNER_BUFFER, 
-								iColumnRight, 
+								iItemTop, 
 								Width-(this.Renderers[m_iSelectedRendererIndex].BorderWidth+INNER_BUFFER) * 2, 
 								iButtonHeight);
 
-							if (iColumnRight + iButtonHeight > Categories[index].CategoryBounds.Bottom)
+							if (iItemTop + iButtonHeight > Categories[index].CategoryBounds.Bottom)
 							{
 								Categories[index].CategoryItems[i].InternalBounds=new Rectangle(this.Renderers[m_iSelectedRendererIndex].BorderWidth+INNER_BUFFER,
-									iColumnRight, 
+									iItemTop, 
 									Categories[index].CategoryItems[i].Bounds.Width, 
-									Categories[index].CategoryBounds.Bottom - iColumnRight);
+									Categories[index].CategoryBounds.Bottom - iItemTop);
 							}
 							else
 							{
@@ -785,28 +785,28 @@ namespace Midevan.OutlookBar
 							}
 						} //end if ScrollUp or ScrollDown
 
-						iColumnRight = iButtonHeight + this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing + iColumnRight;
+						iItemTop = iButtonHeight + this.Renderers[m_iSelectedRendererIndex].SmallCategoryItemSpacing + iItemTop;
 					}
 					else
 					{
                         // Large items are centred horizontally at the widest measured item width.
                         Categories[index].CategoryItems[i].Bounds = new Rectangle(Width / 2 - iButtonWidth / 2, 
-                            iColumnRight,
+                            iItemTop,
            									iButtonWidth, 
            									iButtonHeight);
 
-						if (iColumnRight + iButtonHeight > Categories[index].CategoryBounds.Bottom)
+						if (iItemTop + iButtonHeight > Categories[index].CategoryBounds.Bottom)
 						{
 							Categories[index].CategoryItems[i].InternalBounds=new Rectangle(Width / 2 - iButtonWidth / 2, 
-								iColumnRight,
+								iItemTop,
 								iButtonWidth, 
-								Categories[index].CategoryBounds.Bottom - iColumnRight);
+								Categories[index].CategoryBounds.Bottom - iItemTop);
 						}
 						else
 						{
 							Categories[index].CategoryItems[i].InternalBounds=Categories[index].CategoryItems[i].Bounds;
 						}
-						iColumnRight = iButtonHeight + this.Renderers[m_iSelectedRendererIndex].LargeCategoryItemSpacing + iColumnRight;
+						iItemTop = iButtonHeight + this.Renderers[m_iSelectedRendererIndex].LargeCategoryItemSpacing + iItemTop;
 					}
 				}
 				else
@@ -827,13 +827,13 @@ namespace Midevan.OutlookBar
 			// Returns 0 when the text is null, which leaves the 16-pixel default height in force.
 			if(category!=null && item!=null && renderer!=null && item.Text!=null)
 			{
-				CategoryStyle iStyle = category.OutlookBarCategoryStyle;
+				CategoryStyle objStyle = category.OutlookBarCategoryStyle;
 
 				// Get the Graphics object; it is released when the measuring returns.
 				using(Graphics oGraphics = this.CreateGraphics())
 				if(oGraphics!=null)
 				{
-					if(iStyle==CategoryStyle.SmallIcons)
+					if(objStyle==CategoryStyle.SmallIcons)
 					{
 						SizeF oSize = oGraphics.MeasureString(item.Text, renderer.SmallCategoryItemFont);
 
@@ -883,13 +883,13 @@ namespace Midevan.OutlookBar
 		{
 			if(category!=null && item!=null && renderer!=null && item.Text!=null)
 			{
-				CategoryStyle iStyle = category.OutlookBarCategoryStyle;
+				CategoryStyle objStyle = category.OutlookBarCategoryStyle;
 
 				// Get the Graphics object; it is released when the measuring returns.
 				using(Graphics oGraphics = this.CreateGraphics())
 				// Only large-icon width is measured; small icons return 0 and take their width
 				// from the control width instead.
-				if(iStyle==CategoryStyle.LargeIcons)//LARGE ICONS
+				if(objStyle==CategoryStyle.LargeIcons)//LARGE ICONS
 				{
 					SizeF oSize = oGraphics.MeasureString(item.Text, renderer.LargeCategoryItemFont);
 

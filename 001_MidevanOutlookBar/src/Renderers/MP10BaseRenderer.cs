@@ -1208,22 +1208,22 @@ namespace Midevan.OutlookBar.Renderers
 				{
 					if (category.Image != null)
 					{
-						// startY is used both as the vertical offset that centres the image and as
+						// buffer is used both as the vertical offset that centres the image and as
 						// the left margin before and after it. Example: height 38 and a 16px image
 						// give 19-8 = 11px.
-						int startY = (category.CategoryHeaderButtonBounds.Height + 1) / 2 - category.Image.Height / 2;
+						int buffer = (category.CategoryHeaderButtonBounds.Height + 1) / 2 - category.Image.Height / 2;
 						// The width left for the text is the header width minus the chevron area,
 						// the image, and the margin on each side of the image.
-						string strTextToDraw = this.FitText(category.Text, objTextFont, new Rectangle(0,0, category.CategoryHeaderButtonBounds.Width - (SPACING*4)-startY-category.Image.Width-startY, category.CategoryHeaderButtonBounds.Height));
+						string strTextToDraw = this.FitText(category.Text, objTextFont, new Rectangle(0,0, category.CategoryHeaderButtonBounds.Width - (SPACING*4)-buffer-category.Image.Width-buffer, category.CategoryHeaderButtonBounds.Height));
 						
 						// Draw the image
-						graphics.DrawImage(category.Image, category.CategoryHeaderButtonBounds.Left + startY, category.CategoryHeaderButtonBounds.Top + startY, category.Image.Width, category.Image.Height);
+						graphics.DrawImage(category.Image, category.CategoryHeaderButtonBounds.Left + buffer, category.CategoryHeaderButtonBounds.Top + buffer, category.Image.Width, category.Image.Height);
 						
 						// Draw the text
 						if (strTextToDraw.Length > 0)
 						{
 							SizeF objTextSize = graphics.MeasureString(strTextToDraw, objTextFont);
-							graphics.DrawString(strTextToDraw, objTextFont, new SolidBrush(objTextColor), (category.CategoryHeaderButtonBounds.Left + startY + category.Image.Width + startY), category.CategoryHeaderButtonBounds.Top + (category.CategoryHeaderButtonBounds.Height + 1) / 2 - (int)(objTextSize.Height / 2));
+							graphics.DrawString(strTextToDraw, objTextFont, new SolidBrush(objTextColor), (category.CategoryHeaderButtonBounds.Left + buffer + category.Image.Width + buffer), category.CategoryHeaderButtonBounds.Top + (category.CategoryHeaderButtonBounds.Height + 1) / 2 - (int)(objTextSize.Height / 2));
 						}
 					}
 					else
@@ -1348,45 +1348,45 @@ namespace Midevan.OutlookBar.Renderers
 				bounds.Width								= categoryItem.Bounds.Width - 1;
 				bounds.Height								= categoryItem.Bounds.Height - 1;
 				Color				textColor				= this.CategoryItemTextColor;
-				LinearGradientMode	m_objLinearGradientMode	= LinearGradientMode.Vertical;
+				LinearGradientMode	linearGradientMode		= LinearGradientMode.Vertical;
 				if (categoryItem.DrawItemState == DrawItemState.None)
 				{
-					this.RenderGradient(g2, this.CategoryItemColor1, this.CategoryItemColor2, bounds, m_objLinearGradientMode);
+					this.RenderGradient(g2, this.CategoryItemColor1, this.CategoryItemColor2, bounds, linearGradientMode);
 					g2.DrawRectangle(new Pen(this.CategoryItemBorder), bounds);
 					textColor			= this.CategoryItemTextColor;
 					drawFont			= this.LargeCategoryItemFont;
 				}
 				else if (categoryItem.DrawItemState == DrawItemState.HotLight)
 				{
-					this.RenderGradient(g2, this.CategoryItemOverColor1, this.CategoryItemOverColor2, bounds, m_objLinearGradientMode);
+					this.RenderGradient(g2, this.CategoryItemOverColor1, this.CategoryItemOverColor2, bounds, linearGradientMode);
 					g2.DrawRectangle(new Pen(this.CategoryItemBorder), bounds);
 					textColor			= this.CategoryItemTextOverColor;
 					drawFont			= this.LargeCategoryItemFontOver;
 				}
 				else if (categoryItem.DrawItemState == DrawItemState.Checked)
 				{
-					this.RenderGradient(g2, this.CategoryItemDownColor1, this.CategoryItemDownColor2, bounds, m_objLinearGradientMode);
+					this.RenderGradient(g2, this.CategoryItemDownColor1, this.CategoryItemDownColor2, bounds, linearGradientMode);
 					g2.DrawRectangle(new Pen(this.CategoryItemBorder), bounds);
 					textColor			= this.CategoryItemTextDownColor;
 					drawFont			= this.LargeCategoryItemFontDown;
 				}
 				else if (categoryItem.DrawItemState == DrawItemState.Selected)
 				{
-					this.RenderGradient(g2, this.CategoryItemSelectedColor1, this.CategoryItemSelectedColor2, bounds, m_objLinearGradientMode);
+					this.RenderGradient(g2, this.CategoryItemSelectedColor1, this.CategoryItemSelectedColor2, bounds, linearGradientMode);
 					g2.DrawRectangle(new Pen(this.CategoryItemBorder), bounds);
 					textColor			= this.CategoryItemTextSelectedColor;
 					drawFont			= this.LargeCategoryItemFontSelected;
 				}
 				else if (categoryItem.DrawItemState == (DrawItemState.Selected | DrawItemState.HotLight))
 				{
-					this.RenderGradient(g2, this.CategoryItemSelectedOverColor1, this.CategoryItemSelectedOverColor2, bounds, m_objLinearGradientMode);
+					this.RenderGradient(g2, this.CategoryItemSelectedOverColor1, this.CategoryItemSelectedOverColor2, bounds, linearGradientMode);
 					g2.DrawRectangle(new Pen(this.CategoryItemBorder), bounds);
 					textColor			= this.CategoryItemTextSelectedOverColor;
 					drawFont			= this.LargeCategoryItemFontSelectedOver;
 				}
 				else if (categoryItem.DrawItemState == (DrawItemState.Checked | DrawItemState.Selected))
 				{
-					this.RenderGradient(g2, this.CategoryItemSelectedOverColor1, this.CategoryItemSelectedOverColor2, bounds, m_objLinearGradientMode);
+					this.RenderGradient(g2, this.CategoryItemSelectedOverColor1, this.CategoryItemSelectedOverColor2, bounds, linearGradientMode);
 					g2.DrawRectangle(new Pen(this.CategoryItemBorder), bounds);
 					textColor			= this.CategoryItemTextDownColor;
 					drawFont			= this.LargeCategoryItemFontDown;

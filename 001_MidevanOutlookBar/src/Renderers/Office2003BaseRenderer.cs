@@ -1203,23 +1203,23 @@ namespace Midevan.OutlookBar.Renderers
 							// The image and text are treated as one block of image height + text
 							// height + INNER_BUFFER. Half of that block is taken from the vertical
 							// centre to find the image top. Example: a 32-pixel image, 13-pixel
-							// text and a buffer of 5 give a = 25, so in a 60-pixel item b = 29 -
-							// 25 = 4.
-							int a = (categoryItem.LargeImage.Height + (int)textRect.Height + OutlookBar.INNER_BUFFER) / 2;
-							int b = (largeBounds.Height/2) - a;
+							// text and a buffer of 5 give halfBlockHeight = 25, so in a 60-pixel
+							// item imageTop = 29 - 25 = 4.
+							int halfBlockHeight = (categoryItem.LargeImage.Height + (int)textRect.Height + OutlookBar.INNER_BUFFER) / 2;
+							int imageTop = (largeBounds.Height/2) - halfBlockHeight;
 
 							newGraphics.DrawImage(
 								categoryItem.LargeImage, 
 								(largeBounds.Width/2) - (categoryItem.LargeImage.Width/2) + 1,
-								b,
+								imageTop,
 								categoryItem.LargeImage.Width,
 								categoryItem.LargeImage.Height);
 							
 							graphics.DrawImageUnscaledAndClipped(newBitmap, categoryItem.InternalBounds);
 
-                            // The text is placed INNER_BUFFER below the image, which starts b
-                            // below the item top.
-                            int y = bounds.Top + b + categoryItem.LargeImage.Height + OutlookBar.INNER_BUFFER;
+                            // The text is placed INNER_BUFFER below the image, which starts
+                            // imageTop below the item top.
+                            int y = bounds.Top + imageTop + categoryItem.LargeImage.Height + OutlookBar.INNER_BUFFER;
                             if (y + textRect.Height < categoryItem.InternalBounds.Bottom)
                             {
                                 // The text is centred horizontally. The -1 matches the +1 offset
