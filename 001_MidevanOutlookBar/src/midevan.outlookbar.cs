@@ -561,7 +561,6 @@ namespace Midevan.OutlookBar
 			for(int i = 0; i < Categories[index].CategoryItems.Count; i++)
 			{
 				oItem = Categories[index].CategoryItems[i];
-                // Call utility functions, especially for better width/height computation
                 iDrawHeight = CalculateItemHeight(Categories[index], oItem, this.SelectedRenderer);
 				if (iButtonHeight < iDrawHeight)
 				{
@@ -575,7 +574,7 @@ namespace Midevan.OutlookBar
 			}
 
 
-			//DO MAXITEMS and TRACKER line code here
+			// The number of rows that fit in the category
 			m_iMaxButtons = 0;
 			if(Categories[index].OutlookBarCategoryStyle==CategoryStyle.SmallIcons)
 			{
@@ -608,7 +607,7 @@ namespace Midevan.OutlookBar
 				}
 			}
 
-			// Simpler method to compute tracker range
+			// The number of items shown from the Tracker on
 			int iTrackerRange = 0;
 			for (int i = 0; i < Categories[index].CategoryItems.Count; i++)
 			{
@@ -728,7 +727,7 @@ namespace Midevan.OutlookBar
 				}
 			}
 
-			//DO the item loop to calculate visible's size and position
+			// Size and place the items shown from the Tracker on; hide the others
 			for(int i = 0; i < Categories[index].CategoryItems.Count; i++)
 			{
 				if(i>=Categories[index].Tracker && i-Categories[index].Tracker<m_iMaxButtons)
